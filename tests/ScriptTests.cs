@@ -58,13 +58,18 @@ public class ScriptTests
         var zone = new GameObject { transform = { position = new Vector3(1, 2, 3), rotation = new Quaternion(0, 1, 0, 0) } };
         typeof(T).GetFields()[0].SetValue(zone.AddComponent<T>(), prefab);
         var before = GameObject.Scene;
+        var player = new Collider();
         Input.keyDown = null;
-        zone.SendMessage("OnTriggerStay", new Collider());
+        zone.SendMessage("OnTriggerEnter", player);
+        zone.SendMessage("Update");
         Input.keyDown = KeyCode.C;
-        zone.SendMessage("OnTriggerStay", new Collider());
+        zone.SendMessage("Update"); // a frame with no physics step
         var copy = Assert.Single(GameObject.Scene.Except(before));
         Assert.Equal(zone.transform.position, copy.transform.position);
         Assert.Equal(zone.transform.rotation, copy.transform.rotation);
         Assert.NotNull(copy.GetComponent<Text>());
+        zone.SendMessage("OnTriggerExit", player);
+        zone.SendMessage("Update");
+        Assert.Single(GameObject.Scene.Except(before));
     }
 }

@@ -3,6 +3,7 @@ using UnityEngine;
 public class SonerA : MonoBehaviour
 {
     public GameObject red;
+    int inside;
 
     // Start is called before the first frame update
     void Start()
@@ -13,26 +14,24 @@ public class SonerA : MonoBehaviour
     void OnTriggerEnter(Collider other)
     {
         Debug.Log("衝突");
+        inside++;
     }
-    /// <summary>
-    /// Runs per overlapping collider, so one press can spawn several red markers.
-    /// </summary>
     void OnTriggerStay(Collider other)
     {
-        if(Input.GetKeyDown(KeyCode.C))
+    }
+    void OnTriggerExit(Collider other)
+    {
+        Debug.Log("接触終了");
+        inside--;
+    }
+
+    void Update()
+    {
+        if(inside > 0 && Input.GetKeyDown(KeyCode.C))
         {
             Debug.Log("生成");
             // The marker takes this zone's position and rotation and has no parent.
             Instantiate(red, transform.position, transform.rotation);
         }
-    }
-    void OnTriggerExit(Collider other)
-    {
-        Debug.Log("接触終了");
-    }
-
-    void Update()
-    {
-        
     }
 }
