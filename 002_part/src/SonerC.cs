@@ -16,9 +16,6 @@ public class SonerC : MonoBehaviour
         Debug.Log("衝突");
         inside++;
     }
-    void OnTriggerStay(Collider other)
-    {
-    }
     void OnTriggerExit(Collider other)
     {
         Debug.Log("接触終了");
