@@ -23,7 +23,6 @@ for (int frame = 0; frame < 16; frame++)
     Input.mouseButtonDown = frame == 1 ? 0 : null;
     Input.keyDown = frame == 4 ? KeyCode.C : null;
     if (frame == 3) zone.SendMessage("OnTriggerEnter", player);
-    if (frame >= 3 && frame < 15) zone.SendMessage("OnTriggerStay", player);
     if (frame == 15) zone.SendMessage("OnTriggerExit", player);
     foreach (var o in GameObject.Scene) o.SendMessage("Update");
     Console.WriteLine($"{Time.time:0.00}s {counter.GetComponent<Text>().text}, target {(target != null ? "there" : "gone")}, {GameObject.Scene.Count} objects");
